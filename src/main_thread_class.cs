@@ -280,7 +280,7 @@ namespace tokei_down
             }
             if (_Form1.CheckBox9.Checked == true || _Form1.CheckBox7.Checked == true)
             {
-                置換対象URL = url;
+                置換対象URL = target_url;
                 置換対象URL = 置換対象URL.Replace("http://www.bijint.com/assets/pict/","");
                 置換対象URL = 置換対象URL.Replace("pc/", "");
                 置換対象URL = 置換対象URL.Replace("http://www.bijint.com/", "");

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,15 +11,52 @@ using Xunit;
 
 namespace tokei_down.Tests
 {
-    //作業フォルダを一時フォルダにする (url.txt はそこに置かれる)。
+    //stubs/site_server.py を一時フォルダの上で起動してプロキシにし、作業フォルダを一時フォルダにする (url.txt はそこに置かれる)。
     public class site_fixture : IDisposable
     {
+        public string site = Path.Combine(Path.GetTempPath(), "tokei_site_" + Guid.NewGuid().ToString("N"));
         public string work = Path.Combine(Path.GetTempPath(), "tokei_work_" + Guid.NewGuid().ToString("N"));
+        //サーバーが受けたリクエスト行とReferer
+        public List<string> requests = new List<string>();
+        Process server;
 
         public site_fixture()
         {
+            Directory.CreateDirectory(site);
             Directory.CreateDirectory(work);
             Directory.SetCurrentDirectory(work);
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/site_server.py");
+            ProcessStartInfo psi = new ProcessStartInfo("python3", "\"" + script + "\" " + port + " \"" + site + "\"");
+            psi.UseShellExecute = false;
+            psi.RedirectStandardError = true;
+            server = Process.Start(psi);
+            server.ErrorDataReceived += (sender, e) => { lock (requests) { requests.Add(e.Data); } };
+            server.BeginErrorReadLine();
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port + "/");
+            for (int i = 0; i < 100; i++)
+            {
+                try
+                {
+                    new TcpClient("127.0.0.1", port).Close();
+                    break;
+                }
+                catch (SocketException)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+            }
+        }
+
+        //サイトにファイルを置く
+        public void put(string path, int size)
+        {
+            string name = Path.Combine(site, path);
+            Directory.CreateDirectory(Path.GetDirectoryName(name));
+            File.WriteAllBytes(name, new byte[size]);
         }
 
         //空の保存先フォルダ (末尾に区切り文字)
@@ -61,7 +101,9 @@ namespace tokei_down.Tests
 
         public void Dispose()
         {
+            server.Kill();
             Directory.SetCurrentDirectory(Path.GetTempPath());
+            Directory.Delete(site, true);
             Directory.Delete(work, true);
         }
     }
