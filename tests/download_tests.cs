@@ -28,12 +28,13 @@ namespace tokei_down.Tests
                 Assert.Equal(40000, new FileInfo(f.TextBox1.Text + "0000.jpg").Length);
                 Assert.Equal(40000, new FileInfo(f.TextBox1.Text + "2359.jpg").Length);
                 Assert.Contains("http://www.bijint.com/assets/pict/jp/pc/0001.jpg:エラー：", f.TextBox2.Text);
-                Assert.Contains(s.requests, r => r.Contains("jp/pc/2359.jpg") && r.EndsWith("Referer: http://www.bijint.com/jp/"));
+                Assert.True(s.requested("jp/pc/0000.jpg", "http://www.bijint.com/jp/"));
 
                 f.RadioButton43.Checked = true;
+                f.TextBox1.Text = s.new_folder();
                 new main_thread_class(f).batch_sub();
                 Assert.True(File.Exists(f.TextBox1.Text + "1200.jpg"));
-                Assert.Contains(s.requests, r => r.Contains("girls/photo/1200.jpg") && r.EndsWith("Referer: http://www.photo-clock.jp/girls/"));
+                Assert.True(s.requested("girls/photo/0000.jpg", "http://www.photo-clock.jp/girls/"));
             }
         }
 

@@ -17,7 +17,7 @@ namespace tokei_down.Tests
         public string site = Path.Combine(Path.GetTempPath(), "tokei_site_" + Guid.NewGuid().ToString("N"));
         public string work = Path.Combine(Path.GetTempPath(), "tokei_work_" + Guid.NewGuid().ToString("N"));
         //サーバーが受けたリクエスト行とReferer
-        public List<string> requests = new List<string>();
+        List<string> requests = new List<string>();
         Process server;
 
         public site_fixture()
@@ -48,6 +48,15 @@ namespace tokei_down.Tests
                 {
                     System.Threading.Thread.Sleep(100);
                 }
+            }
+        }
+
+        //pathを含むリクエストにrefererが付いていたか
+        public bool requested(string path, string referer)
+        {
+            lock (requests)
+            {
+                return requests.Exists(r => r.Contains(path) && r.EndsWith("Referer: " + referer));
             }
         }
 
