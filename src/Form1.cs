@@ -5,12 +5,9 @@ namespace tokei_down
 {
     public partial class Form1 : Form
     {
-        //開始、停止の判定。main_thread_classは使い捨てのForm1から読み書きするので、全インスタンスで共有する。
-        private static string stop_flag_st = "";
-        private static string end_flag_st = "";
-
-        public string stop_flag { get { return stop_flag_st; } set { stop_flag_st = value; } }
-        public string end_flag { get { return end_flag_st; } set { end_flag_st = value; } }
+        //開始、停止の判定。main_thread_classが読み書きする。
+        public string stop_flag = "";
+        public string end_flag = "";
 
         //ダウンロード中のエリアのページ
         public string open_url = "";

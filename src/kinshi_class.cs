@@ -13,6 +13,7 @@ namespace tokei_down
             kinshi = kinshi.Replace("<", "");
             kinshi = kinshi.Replace(">", "");
             kinshi = kinshi.Replace("/", "");
+            kinshi = kinshi.Replace("\\", "");
             kinshi = kinshi.Replace(":", "");
             kinshi = kinshi.Replace("*", "");
             kinshi = kinshi.Replace("\"", "");

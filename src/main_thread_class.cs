@@ -22,9 +22,9 @@ namespace tokei_down
 
         public void batch_sub()
         {
-            Form1 f1 = new Form1();
+            Form1 f1 = _Form1;
             f1.stop_flag = "start";
-            Form1 f2 = new Form1();
+            Form1 f2 = _Form1;
             f2.end_flag = "start";
             string url = "";
             int u;
@@ -46,7 +46,7 @@ namespace tokei_down
             int urlCount = 0;
             try
             {
-                urlCount = urlList.Length;
+                urlCount = urlList == null ? 0 : urlList.Length;
             }
             catch (System.Exception ex)
             {
@@ -81,7 +81,7 @@ namespace tokei_down
                 u++;
             }
             _Form1.Invoke(new del_mes(_Form1.mes1_kansu), "終了します。", 2);
-            Form1 f3 = new Form1();
+            Form1 f3 = _Form1;
             f3.end_flag = "end";
 
             if (_Form1.CheckBox10.Checked)
@@ -99,9 +99,9 @@ namespace tokei_down
             _Form1.Invoke(new del_mes(_Form1.mes1_kansu),  "",1);
 
             //ダウンロード開始、停止判定
-            Form1 f1 = new Form1();
+            Form1 f1 = _Form1;
             f1.stop_flag = "start";
-            Form1 f2 = new Form1();
+            Form1 f2 = _Form1;
             f2.end_flag = "start";
 
             //保存先　ファイルを作成するディレクトリを指定する。
@@ -249,7 +249,7 @@ namespace tokei_down
                                 sr.WriteLine(target_url);
                                 sr.Close();
                             }
-                            catch (System.Net.WebException ex)
+                            catch (System.Exception ex)
                             {
                                 _Form1.Invoke(new del_mes(_Form1.mes1_kansu), ex.Message, 2);
                             }
@@ -403,8 +403,8 @@ namespace tokei_down
 
 
                 //ファイルのスタンプを更新する。
-                //webサーバから受け取ったデータを「Date :」という所をコピペ
-                //コピペしたデータを、「GMTを削除」。「変換作業を入れて」。
+                //webサーバから受け取ったデータを「Last-Modified :」という所をコピペ
+                //コピペしたデータを、GMTとして「変換作業を入れて」。
                 //webサーバから受け取ったタイムをファイルに上書き
                 if (_Form1.CheckBox5.Checked == true)
                 {

@@ -35,10 +35,10 @@ namespace tokei_down
                 res.Close();
                 //なぜか正規表現がよく導入されているので、使ってみました。
                 //情報量は以下の通り。
-                //Date: Fri, 13 Apr 2012 01:00:09 GMT
+                //Last-Modified: Fri, 13 Apr 2012 01:00:09 GMT
                 System.Text.RegularExpressions.Regex rgx =
                 new System.Text.RegularExpressions.Regex(
-                "Date: (.*) GMT",
+                "Last-Modified: (.*) GMT",
                 System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                 System.Text.RegularExpressions.Match m = rgx.Match(header);
                 string kiji = "";
@@ -53,9 +53,9 @@ namespace tokei_down
                 moddate = default(DateTime);
                 if (!String.IsNullOrEmpty(kiji))
                 {
-                    moddate = DateTime.Parse(kiji);
+                    moddate = DateTime.Parse(kiji, null, System.Globalization.DateTimeStyles.AssumeUniversal);
                 }
-                if (Information.IsDate(moddate))
+                if (moddate != default(DateTime) && Information.IsDate(moddate))
                 {
                     if (System.IO.File.Exists(ukeire2))
                     {

@@ -48,7 +48,7 @@ namespace tokei_down
                 //参考URL　http://www.atmarkit.co.jp/fdotnet/dotnettips/390dtconvert/dtconvert.html
                 if (!String.IsNullOrEmpty(kiji))
                 {
-                    watashi = DateTime.Parse(kiji);
+                    watashi = DateTime.Parse(kiji, null, System.Globalization.DateTimeStyles.AssumeUniversal);
                 }
             }
             catch (System.Net.WebException ex)

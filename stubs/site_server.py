@@ -1,6 +1,7 @@
 # Stand-in for the image-clock sites that tokei_down downloads from, which no machine here reaches.
 # It is reached as the HTTP proxy: every GET for http://<any host>/<path> is served from FOLDER/<path>,
-# 404 where there is no such file, with the Date header that every HTTP server sends.
+# 404 where there is no such file, with the Date header that every HTTP server sends
+# and the file's time as Last-Modified.
 # Each request line is logged to stderr with its Referer.
 # Usage: python3 stubs/site_server.py PORT FOLDER
 import os
@@ -21,6 +22,7 @@ class Handler(BaseHTTPRequestHandler):
         self.send_response(200)
         self.send_header('Content-Type', 'image/jpeg')
         self.send_header('Content-Length', str(len(data)))
+        self.send_header('Last-Modified', self.date_time_string(os.path.getmtime(name)))
         self.end_headers()
         self.wfile.write(data)
 

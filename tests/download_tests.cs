@@ -118,8 +118,8 @@ namespace tokei_down.Tests
                 f.CheckBox6.Checked = true;
                 f.RadioButton79.Checked = true;
                 new main_thread_class(f).batch_sub();
-                //日付はサーバーのDate (GMT)
-                string date = DateTime.UtcNow.ToString("yyyy年MM月dd日");
+                //日付はサーバーのDate (GMT) をこのマシンの時刻にしたもの
+                string date = DateTime.Now.ToString("yyyy年MM月dd日");
                 Assert.True(File.Exists(f.TextBox1.Text + "abc/abc_" + date + "_0000.jpg"), f.TextBox2.Text);
             }
             using (Form1 f = s.new_form(false))
@@ -136,6 +136,8 @@ namespace tokei_down.Tests
         {
             s.put("assets/pict/akita/pc/0000.jpg", 36 * 1024);
             s.put("assets/pict/akita/pc/0001.jpg", 36 * 1024 - 1);
+            DateTime modified = new DateTime(2012, 4, 13, 1, 0, 9, DateTimeKind.Utc);
+            File.SetLastWriteTimeUtc(Path.Combine(s.site, "assets/pict/akita/pc/0000.jpg"), modified);
             using (Form1 f = s.new_form(false))
             {
                 f.RadioButton8.Checked = true;
@@ -145,9 +147,8 @@ namespace tokei_down.Tests
                 FileInfo kept = new FileInfo(f.TextBox1.Text + "0000.jpg");
                 Assert.True(kept.Exists);
                 Assert.False(File.Exists(f.TextBox1.Text + "0001.jpg"));
-                //Date (GMT) の数字がそのまま日時になる
-                Assert.Equal(0, kept.LastWriteTime.Ticks % TimeSpan.TicksPerSecond);
-                Assert.InRange(kept.LastWriteTime, DateTime.UtcNow.AddMinutes(-1), DateTime.UtcNow.AddMinutes(1));
+                //サーバーのLast-Modified (GMT) がファイルの日時になる
+                Assert.Equal(modified, kept.LastWriteTimeUtc);
             }
         }
 
