@@ -22,10 +22,8 @@ namespace tokei_down
 
         public void batch_sub()
         {
-            Form1 f1 = _Form1;
-            f1.stop_flag = "start";
-            Form1 f2 = _Form1;
-            f2.end_flag = "start";
+            _Form1.stop_flag = "start";
+            _Form1.end_flag = "start";
             string url = "";
             int u;
             u = 0;
@@ -69,20 +67,19 @@ namespace tokei_down
                         _Form1.Invoke(new del_mes(_Form1.mes1_kansu), ex.Message, 2);
                     }
                 }
-                if (f1.stop_flag == "stop")
+                if (_Form1.stop_flag == "stop")
                 {
                     break;
                 }
                 main_thread_kan(url);
-                if (f1.stop_flag == "stop" || urlCount <= u + 1)
+                if (_Form1.stop_flag == "stop" || urlCount <= u + 1)
                 {
                     break;
                 }
                 u++;
             }
             _Form1.Invoke(new del_mes(_Form1.mes1_kansu), "終了します。", 2);
-            Form1 f3 = _Form1;
-            f3.end_flag = "end";
+            _Form1.end_flag = "end";
 
             if (_Form1.CheckBox10.Checked)
             {
@@ -99,10 +96,8 @@ namespace tokei_down
             _Form1.Invoke(new del_mes(_Form1.mes1_kansu),  "",1);
 
             //ダウンロード開始、停止判定
-            Form1 f1 = _Form1;
-            f1.stop_flag = "start";
-            Form1 f2 = _Form1;
-            f2.end_flag = "start";
+            _Form1.stop_flag = "start";
+            _Form1.end_flag = "start";
 
             //保存先　ファイルを作成するディレクトリを指定する。
             string 保存先 = _Form1.TextBox1.Text;
@@ -121,8 +116,8 @@ namespace tokei_down
                 _Form1.Invoke(new del_mes(_Form1.mes1_kansu), "「URLを入力する」チェックが入ってるのに、",2);
                 _Form1.Invoke(new del_mes(_Form1.mes1_kansu), "URLが入力されてません。", 2);
                 _Form1.Invoke(new del_mes(_Form1.mes1_kansu), "チェックを外すかURLを入力してください。", 2);
-                f1.stop_flag = "stop";
-                f1.end_flag = "end";
+                _Form1.stop_flag = "stop";
+                _Form1.end_flag = "end";
                 return;
             }
 
@@ -134,7 +129,7 @@ namespace tokei_down
                 System.Text.RegularExpressions.RegexOptions.IgnoreCase))
             {
                 _Form1.Invoke(new del_mes(_Form1.mes1_kansu), "ウエイトが不正です。数字以外の文字列が入っています。", 2);
-                f1.stop_flag = "stop";
+                _Form1.stop_flag = "stop";
             }
 
             //デフォルト等のためURLから「美人時計」にあたる部分を探す
@@ -291,7 +286,7 @@ namespace tokei_down
 
 
 
-            while (f1.stop_flag == "start")
+            while (_Form1.stop_flag == "start")
             {
 
 
