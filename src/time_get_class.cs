@@ -25,8 +25,6 @@ namespace tokei_down
 
                 System.Net.WebResponse res = System.Net.WebRequest.Create(ukeire).GetResponse();
                 System.Net.WebHeaderCollection headers = res.Headers;
-                //すべてのキー(名前)を列挙する
-                string[] keys = headers.AllKeys;
                 //列挙したキーと値を出力する
                 string header = String.Join(",", headers);
                 res.Close();
