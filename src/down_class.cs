@@ -18,7 +18,7 @@ namespace tokei_down {
         /// <param name="uketori">ダウンロード元URL</param>
         /// <param name="uketori2">ダウンロード先ローカルPath</param>
         /// <param name="ref">リファラ</param>
-        public void web_cleint_down_kan(string uketori , string uketori2 , string @ref) {
+        public void web_client_down_kan(string uketori , string uketori2 , string @ref) {
             //WebClientクラスのインスタンスを作成する
             WebClient web_client = new WebClient();
             // The referring page goes out with the request; the header is added before the try, so

@@ -218,8 +218,8 @@ namespace tokei_down
 
                 if (_Form1.CheckBox8.Checked == true)
                 {
-                    string double_resister_check;
-                    double_resister_check = "";
+                    string double_register_check;
+                    double_register_check = "";
                     if (System.IO.File.Exists("url.txt"))
                     {
                         string 読み込むファイル = @"url.txt";
@@ -228,14 +228,14 @@ namespace tokei_down
                         {
                             if (target_url == su)
                             {
-                                double_resister_check = "off";
+                                double_register_check = "off";
                             }
                         }
                         if (string.IsNullOrEmpty(target_url))
                         {
-                            double_resister_check = "off";
+                            double_register_check = "off";
                         }
-                        if (!(double_resister_check == "off"))
+                        if (!(double_register_check == "off"))
                         {
 
                             try
@@ -364,7 +364,7 @@ namespace tokei_down
                         _Form1.Invoke(new del_mes(_Form1.mes1_kansu), ダウンロードファイル + "をダウンロードしてます。", 2);
 
                         down_class down_c = new down_class (_Form1 );
-                        down_c.web_cleint_down_kan( ダウンロードファイル , @実際の保存先,reff);
+                        down_c.web_client_down_kan( ダウンロードファイル , @実際の保存先,reff);
 
                     }
 
@@ -375,7 +375,7 @@ namespace tokei_down
                     _Form1.Invoke(new del_mes(_Form1.mes1_kansu), ダウンロードファイル + "をダウンロードしてます。", 2);
 
                     down_class down_c = new down_class(_Form1);
-                    down_c.web_cleint_down_kan( @ダウンロードファイル , @実際の保存先,reff);
+                    down_c.web_client_down_kan( @ダウンロードファイル , @実際の保存先,reff);
                 }
 
                 //36kb未満でデータの破棄
