@@ -106,8 +106,7 @@ namespace tokei_down
             //ダウンロードファイル番号
             int ファイル番号 = 10000;
             //ダウンロードファイル番号を文字列にする
-            string ファイル番号str = "";
-            ファイル番号str = ファイル番号.ToString();
+            string ファイル番号str = ファイル番号.ToString();
             //データダウンロードとエラー信号受信の準備。
             string ダウンロードファイル = null;
 
@@ -133,8 +132,7 @@ namespace tokei_down
             }
 
             //デフォルト等のためURLから「美人時計」にあたる部分を探す
-            string 置換対象URL = null;
-            置換対象URL = "";
+            string 置換対象URL = "";
             //全体のトップディレクトリ
             string bijint_trop_Directory = "http://www.bijint.com/";
             //各マスターページのトップディレクトリ
